@@ -28,7 +28,7 @@ namespace PhysXLab.Controls
         public double X
         {
             get { return (double)GetValue(XProperty); }
-            set { SetValue(XProperty, (double)value); }
+            set { SetValue(XProperty, value); }
         }
 
         public static readonly DependencyProperty YProperty = DependencyProperty.Register(
@@ -37,7 +37,7 @@ namespace PhysXLab.Controls
         public double Y
         {
             get { return (double)GetValue(YProperty); }
-            set { SetValue(YProperty, (double)value); }
+            set { SetValue(YProperty, value); }
         }
 
         public static readonly DependencyProperty ZProperty = DependencyProperty.Register(
@@ -46,7 +46,7 @@ namespace PhysXLab.Controls
         public double Z
         {
             get { return (double)GetValue(ZProperty); }
-            set { SetValue(ZProperty, (double)value); }
+            set { SetValue(ZProperty, value); }
         }
 
         public static readonly DependencyProperty LabelProperty = DependencyProperty.Register(
@@ -55,7 +55,7 @@ namespace PhysXLab.Controls
         public string Label
         {
             get { return (string)GetValue(LabelProperty); }
-            set { SetValue(LabelProperty, (string)value); }
+            set { SetValue(LabelProperty, value); }
         }
 
         public static readonly DependencyProperty LabelXProperty = DependencyProperty.Register(
@@ -64,7 +64,7 @@ namespace PhysXLab.Controls
         public string LabelX
         {
             get { return (string)GetValue(LabelXProperty); }
-            set { SetValue(LabelXProperty, (string)value); }
+            set { SetValue(LabelXProperty, value); }
         }
 
         public static readonly DependencyProperty LabelYProperty = DependencyProperty.Register(
@@ -73,7 +73,7 @@ namespace PhysXLab.Controls
         public string LabelY
         {
             get { return (string)GetValue(LabelYProperty); }
-            set { SetValue(LabelYProperty, (string)value); }
+            set { SetValue(LabelYProperty, value); }
         }
 
         public static readonly DependencyProperty LabelZProperty = DependencyProperty.Register(
@@ -82,7 +82,7 @@ namespace PhysXLab.Controls
         public string LabelZ
         {
             get { return (string)GetValue(LabelZProperty); }
-            set { SetValue(LabelZProperty, (string)value); }
+            set { SetValue(LabelZProperty, value); }
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace PhysXLab.Controls
         public IRange<double> RangeX
         {
             get { return (IRange<double>)GetValue(RangeXProperty); }
-            set { SetValue(RangeXProperty, (IRange<double>)value); }
+            set { SetValue(RangeXProperty, value); }
         }
 
         public static readonly DependencyProperty RangeYProperty = DependencyProperty.Register(
@@ -104,7 +104,7 @@ namespace PhysXLab.Controls
         public IRange<double> RangeY
         {
             get { return (IRange<double>)GetValue(RangeYProperty); }
-            set { SetValue(RangeYProperty, (IRange<double>)value); }
+            set { SetValue(RangeYProperty, value); }
         }
 
         public static readonly DependencyProperty RangeZProperty = DependencyProperty.Register(
@@ -113,7 +113,7 @@ namespace PhysXLab.Controls
         public IRange<double> RangeZ
         {
             get { return (IRange<double>)GetValue(RangeZProperty); }
-            set { SetValue(RangeZProperty, (IRange<double>)value); }
+            set { SetValue(RangeZProperty, value); }
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace PhysXLab.Controls
         public bool Is2D
         {
             get { return (bool)GetValue(Is2DProperty); }
-            set { SetValue(Is2DProperty, (bool)value); }
+            set { SetValue(Is2DProperty, value); }
         }
 
         #endregion

@@ -27,7 +27,7 @@ namespace PhysXLab.Controls
         public int X
         {
             get { return (int)GetValue(XProperty); }
-            set { SetValue(XProperty, (int)value); }
+            set { SetValue(XProperty, value); }
         }
 
         public static readonly DependencyProperty YProperty = DependencyProperty.Register(
@@ -36,7 +36,7 @@ namespace PhysXLab.Controls
         public int Y
         {
             get { return (int)GetValue(YProperty); }
-            set { SetValue(YProperty, (int)value); }
+            set { SetValue(YProperty, value); }
         }
 
         public static readonly DependencyProperty ZProperty = DependencyProperty.Register(
@@ -45,7 +45,7 @@ namespace PhysXLab.Controls
         public int Z
         {
             get { return (int)GetValue(ZProperty); }
-            set { SetValue(ZProperty, (int)value); }
+            set { SetValue(ZProperty, value); }
         }
 
         public static readonly DependencyProperty LabelProperty = DependencyProperty.Register(
@@ -54,7 +54,7 @@ namespace PhysXLab.Controls
         public string Label
         {
             get { return (string)GetValue(LabelProperty); }
-            set { SetValue(LabelProperty, (string)value); }
+            set { SetValue(LabelProperty, value); }
         }
 
         public static readonly DependencyProperty LabelXProperty = DependencyProperty.Register(
@@ -63,7 +63,7 @@ namespace PhysXLab.Controls
         public string LabelX
         {
             get { return (string)GetValue(LabelXProperty); }
-            set { SetValue(LabelXProperty, (string)value); }
+            set { SetValue(LabelXProperty, value); }
         }
 
         public static readonly DependencyProperty LabelYProperty = DependencyProperty.Register(
@@ -72,7 +72,7 @@ namespace PhysXLab.Controls
         public string LabelY
         {
             get { return (string)GetValue(LabelYProperty); }
-            set { SetValue(LabelYProperty, (string)value); }
+            set { SetValue(LabelYProperty, value); }
         }
 
         public static readonly DependencyProperty LabelZProperty = DependencyProperty.Register(
@@ -81,7 +81,7 @@ namespace PhysXLab.Controls
         public string LabelZ
         {
             get { return (string)GetValue(LabelZProperty); }
-            set { SetValue(LabelZProperty, (string)value); }
+            set { SetValue(LabelZProperty, value); }
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace PhysXLab.Controls
         public IRange<int> RangeX
         {
             get { return (IRange<int>)GetValue(RangeXProperty); }
-            set { SetValue(RangeXProperty, (IRange<int>)value); }
+            set { SetValue(RangeXProperty, value); }
         }
 
         public static readonly DependencyProperty RangeYProperty = DependencyProperty.Register(
@@ -103,7 +103,7 @@ namespace PhysXLab.Controls
         public IRange<int> RangeY
         {
             get { return (IRange<int>)GetValue(RangeYProperty); }
-            set { SetValue(RangeYProperty, (IRange<int>)value); }
+            set { SetValue(RangeYProperty, value); }
         }
 
         public static readonly DependencyProperty RangeZProperty = DependencyProperty.Register(
@@ -112,7 +112,7 @@ namespace PhysXLab.Controls
         public IRange<int> RangeZ
         {
             get { return (IRange<int>)GetValue(RangeZProperty); }
-            set { SetValue(RangeZProperty, (IRange<int>)value); }
+            set { SetValue(RangeZProperty, value); }
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace PhysXLab.Controls
         public bool Is2D
         {
             get { return (bool)GetValue(Is2DProperty); }
-            set { SetValue(Is2DProperty, (bool)value); }
+            set { SetValue(Is2DProperty, value); }
         }
 
         #endregion

@@ -28,7 +28,7 @@ namespace PhysXLab.Controls
         public float X
         {
             get { return (float)GetValue(XProperty); }
-            set { SetValue(XProperty, (float)value); }
+            set { SetValue(XProperty, value); }
         }
 
         public static readonly DependencyProperty YProperty = DependencyProperty.Register(
@@ -37,7 +37,7 @@ namespace PhysXLab.Controls
         public float Y
         {
             get { return (float)GetValue(YProperty); }
-            set { SetValue(YProperty, (float)value); }
+            set { SetValue(YProperty, value); }
         }
 
         public static readonly DependencyProperty ZProperty = DependencyProperty.Register(
@@ -46,7 +46,7 @@ namespace PhysXLab.Controls
         public float Z
         {
             get { return (float)GetValue(ZProperty); }
-            set { SetValue(ZProperty, (float)value); }
+            set { SetValue(ZProperty, value); }
         }
 
         public static readonly DependencyProperty LabelProperty = DependencyProperty.Register(
@@ -55,7 +55,7 @@ namespace PhysXLab.Controls
         public string Label
         {
             get { return (string)GetValue(LabelProperty); }
-            set { SetValue(LabelProperty, (string)value); }
+            set { SetValue(LabelProperty, value); }
         }
 
         public static readonly DependencyProperty LabelXProperty = DependencyProperty.Register(
@@ -64,7 +64,7 @@ namespace PhysXLab.Controls
         public string LabelX
         {
             get { return (string)GetValue(LabelXProperty); }
-            set { SetValue(LabelXProperty, (string)value); }
+            set { SetValue(LabelXProperty, value); }
         }
 
         public static readonly DependencyProperty LabelYProperty = DependencyProperty.Register(
@@ -73,7 +73,7 @@ namespace PhysXLab.Controls
         public string LabelY
         {
             get { return (string)GetValue(LabelYProperty); }
-            set { SetValue(LabelYProperty, (string)value); }
+            set { SetValue(LabelYProperty, value); }
         }
 
         public static readonly DependencyProperty LabelZProperty = DependencyProperty.Register(
@@ -82,7 +82,7 @@ namespace PhysXLab.Controls
         public string LabelZ
         {
             get { return (string)GetValue(LabelZProperty); }
-            set { SetValue(LabelZProperty, (string)value); }
+            set { SetValue(LabelZProperty, value); }
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace PhysXLab.Controls
         public IRange<float> RangeX
         {
             get { return (IRange<float>)GetValue(RangeXProperty); }
-            set { SetValue(RangeXProperty, (IRange<float>)value); }
+            set { SetValue(RangeXProperty, value); }
         }
 
         public static readonly DependencyProperty RangeYProperty = DependencyProperty.Register(
@@ -104,7 +104,7 @@ namespace PhysXLab.Controls
         public IRange<float> RangeY
         {
             get { return (IRange<float>)GetValue(RangeYProperty); }
-            set { SetValue(RangeYProperty, (IRange<float>)value); }
+            set { SetValue(RangeYProperty, value); }
         }
 
         public static readonly DependencyProperty RangeZProperty = DependencyProperty.Register(
@@ -113,7 +113,7 @@ namespace PhysXLab.Controls
         public IRange<float> RangeZ
         {
             get { return (IRange<float>)GetValue(RangeZProperty); }
-            set { SetValue(RangeZProperty, (IRange<float>)value); }
+            set { SetValue(RangeZProperty, value); }
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace PhysXLab.Controls
         public bool Is2D
         {
             get { return (bool)GetValue(Is2DProperty); }
-            set { SetValue(Is2DProperty, (bool)value); }
+            set { SetValue(Is2DProperty, value); }
         }
 
         #endregion
